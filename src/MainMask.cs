@@ -221,7 +221,7 @@ namespace PokerChance
             }
             else if (max1 == 3)
             {
-                if (max2 == 2)
+                if (max2 >= 2)
                 {
                     // K full of 9 gives 6000+13*15+9 = 6204. The rank part stays under 1000, so
                     // categories never overlap.
