@@ -171,6 +171,10 @@ namespace PokerChance
                     // Rerunning InitializeComponent after clearing the controls rebuilds them from
                     // resources under the new UI culture. The rebuilt card menu is empty, so Reset
                     // must follow to refill it, and the picked cards and results are lost.
+                    // The old controls and components are released before they are rebuilt.
+                    components.Dispose();
+                    for (int k = this.Controls.Count - 1; k >= 0; k--)
+                        this.Controls[k].Dispose();
                     this.Controls.Clear();
                     InitializeComponent();
                     toolStripComboBox1.SelectedIndex = m_selectedlanguage;
@@ -187,6 +191,10 @@ namespace PokerChance
 
                     m_selectedlanguage = 1;
 
+                    // The old controls and components are released before they are rebuilt.
+                    components.Dispose();
+                    for (int k = this.Controls.Count - 1; k >= 0; k--)
+                        this.Controls[k].Dispose();
                     this.Controls.Clear();
                     InitializeComponent();
                     toolStripComboBox1.SelectedIndex = m_selectedlanguage;
@@ -242,6 +250,8 @@ namespace PokerChance
         }
         private void BuildMenuCard()
         {
+            for (int k = contextMenuStripCard.Items.Count - 1; k >= 0; k--)
+                contextMenuStripCard.Items[k].Dispose();
             contextMenuStripCard.Items.Clear();
             int i;
             for (i = 0; i < 4; i++)
@@ -250,6 +260,7 @@ namespace PokerChance
                 // The ace image is used as the face of each suit's menu entry.
                 Image img1 = GetImageCard(i, 14);
                 item.Image = img1.GetThumbnailImage(35, 48, null, System.IntPtr.Zero);
+                img1.Dispose();
                 item.DisplayStyle = ToolStripItemDisplayStyle.Image;
                 item.ImageScaling = ToolStripItemImageScaling.None;
                 // The suit index here, and the rank in sub.Tag, are read back by subitem_Click and
@@ -265,6 +276,7 @@ namespace PokerChance
                     ToolStripItem sub = item.DropDownItems.Add(img);
                     sub.Tag = j;
                     sub.Image = img.GetThumbnailImage(35, 48, null, System.IntPtr.Zero);
+                    img.Dispose();
                     sub.ImageScaling = ToolStripItemImageScaling.None;
                     sub.DisplayStyle = ToolStripItemDisplayStyle.Image;
 
