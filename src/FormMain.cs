@@ -445,14 +445,14 @@ namespace PokerChance
             labelResMakingSF.Text = Convert.ToString((int)((m_game.m_stats.nb_quinteFlush * 100d) / m_game.m_stats.NbEssais));
             labelResWinSF.Text = Convert.ToString((int)((m_game.m_stats.win_nb_quinteFlush * 100d) / m_game.m_stats.NbEssais));
 
-            int White = (int)((m_game.m_stats.NbVictoires * 100d) / m_game.m_stats.NbEssais);
+            int winPercent = (int)((m_game.m_stats.NbVictoires * 100d) / m_game.m_stats.NbEssais);
 
-            labelResWin.Text = Convert.ToString(White);
+            labelResWin.Text = Convert.ToString(winPercent);
             // The win rate is compared with an even share, using integer division. With 3 players
             // the share is 33, so 33 shows black, 32 red and 34 blue.
-            if (White < (100 / (int)numericUpDownPlayers.Value))
+            if (winPercent < (100 / (int)numericUpDownPlayers.Value))
                 labelResWin.ForeColor = Color.Red;
-            else if (White > (100 / (int)numericUpDownPlayers.Value))
+            else if (winPercent > (100 / (int)numericUpDownPlayers.Value))
                 labelResWin.ForeColor = Color.Blue;
             else
                 labelResWin.ForeColor = Color.Black;
