@@ -296,18 +296,18 @@ namespace PokerChance
 
         private void RefreshMenuCard()
         {
-            int iso;
+            int couleur;
             int idx;
             
             foreach (ToolStripMenuItem item in contextMenuStripCard.Items)
             {
-                iso = Convert.ToInt32(item.Tag);
+                couleur = Convert.ToInt32(item.Tag);
                 foreach (ToolStripItem sub in item.DropDownItems)
                 {
                     idx = Convert.ToInt32(sub.Tag);
                     // Used cards are disabled and hidden and lose their handler, so a card can
                     // never be picked twice.
-                    if (!used[iso][idx])
+                    if (!used[couleur][idx])
                     {
                         // Removing the handler first keeps it attached exactly once, however many
                         // times the menu is refreshed. Removing a handler that was never added has
@@ -338,19 +338,19 @@ namespace PokerChance
             if (item == null)
                 return;
 
-            int iso = Convert.ToInt32(item.Tag);
+            int couleur = Convert.ToInt32(item.Tag);
             int idx = Convert.ToInt32(subitem.Tag);
 
             // The card is marked used before RefreshMenuCard runs, so it is hidden from every
             // later menu.
-            used[iso][idx] = true;
+            used[couleur][idx] = true;
 
             // nbcard counts the cards placed before this one. The first two go to the player's own
             // cards and the rest to the table cards.
             if(nbcard < 2)
-                m_game.m.Add(m_game.dispo.Piocher(cartes[iso][idx]));
+                m_game.m.Add(m_game.dispo.Piocher(cartes[couleur][idx]));
             else
-                m_game.milieu.Add(m_game.dispo.Piocher(cartes[iso][idx]));
+                m_game.milieu.Add(m_game.dispo.Piocher(cartes[couleur][idx]));
 
             // The simulation runs from the second pick onward, after the card has been drawn from
             // m_game.dispo. It runs before nbcard is incremented below.
@@ -363,49 +363,49 @@ namespace PokerChance
             switch (nbcard)
             {
                 case 0:
-                    pictureBoxCard1.Image = GetImageCard(iso,idx);
+                    pictureBoxCard1.Image = GetImageCard(couleur,idx);
                     pictureBoxCard1.ContextMenuStrip = null;
                     nbcard++;
                     RefreshMenuCard();
                     pictureBoxCard2.ContextMenuStrip = contextMenuStripCard;
                     break;
                 case 1:
-                    pictureBoxCard2.Image = GetImageCard(iso, idx);
+                    pictureBoxCard2.Image = GetImageCard(couleur, idx);
                     pictureBoxCard2.ContextMenuStrip = null;
                     nbcard++;
                     RefreshMenuCard();
                     pictureBoxCard3.ContextMenuStrip = contextMenuStripCard;
                     break;
                 case 2:
-                    pictureBoxCard3.Image = GetImageCard(iso, idx);
+                    pictureBoxCard3.Image = GetImageCard(couleur, idx);
                     pictureBoxCard3.ContextMenuStrip = null;
                     nbcard++;
                     RefreshMenuCard();
                     pictureBoxCard4.ContextMenuStrip = contextMenuStripCard;
                     break;
                 case 3:
-                    pictureBoxCard4.Image = GetImageCard(iso, idx);
+                    pictureBoxCard4.Image = GetImageCard(couleur, idx);
                     pictureBoxCard4.ContextMenuStrip = null;
                     nbcard++;
                     RefreshMenuCard();
                     pictureBoxCard5.ContextMenuStrip = contextMenuStripCard;
                     break;
                 case 4:
-                    pictureBoxCard5.Image = GetImageCard(iso, idx);
+                    pictureBoxCard5.Image = GetImageCard(couleur, idx);
                     pictureBoxCard5.ContextMenuStrip = null;
                     nbcard++;
                     RefreshMenuCard();
                     pictureBoxCard6.ContextMenuStrip = contextMenuStripCard;
                     break;
                 case 5:
-                    pictureBoxCard6.Image = GetImageCard(iso, idx);
+                    pictureBoxCard6.Image = GetImageCard(couleur, idx);
                     pictureBoxCard6.ContextMenuStrip = null;
                     nbcard++;
                     RefreshMenuCard();
                     pictureBoxCard7.ContextMenuStrip = contextMenuStripCard;
                     break;
                 case 6:
-                    pictureBoxCard7.Image = GetImageCard(iso, idx);
+                    pictureBoxCard7.Image = GetImageCard(couleur, idx);
                     pictureBoxCard7.ContextMenuStrip = null;
                     nbcard++;
                     RefreshMenuCard();
