@@ -5,11 +5,8 @@ namespace PokerChance
 {
     class Pioche
     {
-        /// <summary>
-        /// Copies each card, so drawing from this deck leaves o unchanged.
-        /// </summary>
         public List<Carte> p;
-        static Random ro = new Random();
+        static Random random = new Random();
 
         public Pioche()
         {
@@ -21,6 +18,9 @@ namespace PokerChance
             this.p = p;
         }
 
+        /// <summary>
+        /// Copies each card, so drawing from this deck leaves o unchanged.
+        /// </summary>
         public Pioche(Pioche o)
         {
             p = new List<Carte>();
@@ -33,9 +33,8 @@ namespace PokerChance
             // An empty deck gives null, not an exception.
             if (p.Count == 0)
                 return null;
-            int n = p.Count;
-            int p1 = ro.Next(0, n);
-            Carte c = p[p1];
+            int index = random.Next(0, p.Count);
+            Carte c = p[index];
             p.Remove(c);
             return c;
         }
