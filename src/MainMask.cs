@@ -38,7 +38,7 @@ namespace PokerChance
             // Queen of Carreau (212) sets bit 12 of cartes[2]. A duplicate card sets the same bit
             // and counts once.
             for (int i = 0; i < c.Count; ++i)
-                cartes[(int) c[i].coul()] |= (uint)(1 << (int)c[i].valeur());
+                cartes[(int) c[i].coul()] |= (uint)(1 << c[i].valeur());
             tc = cartes[0] | cartes[1] | cartes[2] | cartes[3];
         }
 
@@ -58,13 +58,10 @@ namespace PokerChance
         /// </summary>
         public ValeurMain valeur()
         {
-            ValeurMain vm;
-            vm = quinteflush();
+            ValeurMain vm = quinteflush();
             if (vm != null) return vm;
 
-            ValeurMain vmm = null;
-
-            vmm = occurences();
+            ValeurMain vmm = occurences();
             if ((vmm != null)&&(vmm.t >= 6000)) return vmm; // full, carre
             
             vm = couleur();
