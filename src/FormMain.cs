@@ -245,8 +245,7 @@ namespace PokerChance
                 index = 0;
 
             string resKey = pic + index.ToString();
-            Image img = (Image)PokerChance.Properties.Resources.ResourceManager.GetObject(resKey);
-            return img;
+            return (Image)PokerChance.Properties.Resources.ResourceManager.GetObject(resKey);
         }
         private void BuildMenuCard()
         {
