@@ -35,16 +35,16 @@ namespace PokerChance
         {
             // Each trial draws from a new Pioche built from dispo, so trials start from the same
             // remaining cards.
-            Pioche x = new Pioche(dispo);
-            List<Carte> fullM = new List<Carte>(milieu);
+            Pioche pioche = new Pioche(dispo);
+            List<Carte> fullMilieu = new List<Carte>(milieu);
 
             // Fills the board up to five cards; nothing is drawn once milieu has five.
-            for (int i = fullM.Count; i < 5; ++i)
-                fullM.Add(x.Piocher());
+            for (int i = fullMilieu.Count; i < 5; ++i)
+                fullMilieu.Add(pioche.Piocher());
 
             List<Carte> mFull = new List<Carte>();
             mFull.AddRange(m);
-            mFull.AddRange(fullM);
+            mFull.AddRange(fullMilieu);
 
             MainMask mMain = new MainMask(mFull);
             ValeurMain mVal = mMain.valeur();
@@ -77,9 +77,9 @@ namespace PokerChance
             for (int i = n; i > 0; --i)
             {
                 List<Carte> mx = new List<Carte>();
-                mx.Add(x.Piocher());
-                mx.Add(x.Piocher());
-                mx.AddRange(fullM);
+                mx.Add(pioche.Piocher());
+                mx.Add(pioche.Piocher());
+                mx.AddRange(fullMilieu);
 
                 MainMask aM = new MainMask(mx);
                 ValeurMain aMVal = aM.valeur();
